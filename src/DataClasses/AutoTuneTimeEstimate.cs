@@ -1,0 +1,56 @@
+namespace PerfTuneCommon.DataClasses
+{
+    using System;
+
+    /// <summary>
+    /// Holds a low and a high duration for one tuning run, keyed by Id. Nothing here checks that
+    /// LowEstimate stays below HighEstimate.
+    /// </summary>
+    public class AutoTuneTimeEstimate
+    {
+        private string _callId;
+
+        private TimeSpan _estLow;
+
+        private TimeSpan _estHigh;
+
+        public string Id
+        {
+            get
+            {
+                return _callId;
+            }
+            set
+            {
+                _callId = value;
+            }
+
+        }
+
+        public TimeSpan LowEstimate
+        {
+            get
+            {
+                return _estLow;
+            }
+            set
+            {
+                _estLow = value;
+            }
+
+        }
+
+        public TimeSpan HighEstimate
+        {
+            get
+            {
+                return _estHigh;
+            }
+
+            set
+            {
+                _estHigh = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace PerfTuneCommon.Interfaces
+{
+    /// <summary>
+    /// None is the default value for uninitialized fields of this type.
+    /// </summary>
+    public enum ServiceStatus
+    {
+        None,
+        Loaded,
+        Loading,
+        Failure,
+        NoAppMutex
+    }
+}
