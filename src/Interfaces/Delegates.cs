@@ -12,4 +12,8 @@ namespace PerfTuneCommon.Interfaces
     /// Receives a change list rather than a full profile.
     /// </summary>
     public delegate void ProposeProfileDelegate(XtuTuningChangeList newProfileChangeList);
+    /// <summary>
+    /// Passes the run status as a plain argument rather than wrapped in EventArgs.
+    /// </summary>
+    public delegate void TestEventHandler(object sender, StressTestRunStatus status);
 }

@@ -1,0 +1,8 @@
+using System;
+
+namespace PerfTuneCommon.DataClasses
+{
+    public class MonitorDataEventArgs : EventArgs
+    {
+    }
+}

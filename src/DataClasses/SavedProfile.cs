@@ -1,0 +1,6 @@
+namespace PerfTuneCommon.DataClasses
+{
+    public class SavedProfile
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace PerfTuneCommon.Interfaces
+{
+    public enum StressTestRunStatus
+    {
+        None,
+        Running,
+        Completed,
+        Failed
+    }
+}
