@@ -57,7 +57,7 @@ namespace PerfTuneCommon
                 TimeSpan delta = DateTime.Now - this.startTime;
                 // Ticks are 100 ns, so dividing by 10,000,000 gives seconds: 15,000,000 ticks is
                 // 1.5. The "#.######" format drops the leading zero, so 0.25 s prints as ".25".
-                decimal totalSeconds = new decimal(delta.Ticks) / new decimal(10000000);
+                decimal totalSeconds = new decimal(delta.Ticks) / TimeSpan.TicksPerSecond;
                 // Levels other than Warning and Error get the INFO tag. All tags are five
                 // characters wide so the columns line up.
                 string leveltext = "INFO ";
