@@ -24,7 +24,7 @@ namespace PerfTuneCommon
             {
                 // Date fields are not zero-padded. The trailing Ticks value keeps two files
                 // started in the same second apart.
-                string logFile = string.Format(CultureInfo.InvariantCulture, "XTU-GUI-{0}{1}{2}-{3}{4}{5}{6}.txt", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.TimeOfDay.Hours, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Ticks);
+                string logFile = string.Format(CultureInfo.InvariantCulture, "XTU-GUI-{0}{1}{2}-{3}{4}{5}{6}.txt", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Ticks);
                 // If creating the file fails, fileWriter stays null and LogString writes to trace
                 // only.
                 try
@@ -85,8 +85,6 @@ namespace PerfTuneCommon
                     this.fileWriter.Flush();
                 }
             }
-
-            return;
         }
     }
 }
