@@ -8,7 +8,7 @@ namespace PerfTuneCommon.DataClasses
     /// </summary>
     public class AutoTuneTimeEstimate
     {
-        private string _callId;
+        private string _id;
 
         private TimeSpan _estLow;
 
@@ -18,11 +18,11 @@ namespace PerfTuneCommon.DataClasses
         {
             get
             {
-                return _callId;
+                return _id;
             }
             set
             {
-                _callId = value;
+                _id = value;
             }
 
         }
